@@ -1,0 +1,14 @@
+using System.ServiceModel;
+
+namespace Fatura.Lib.CInterface
+{
+    /// <summary>
+    /// Report-only contract with no setup call.
+    /// </summary>
+    [ServiceContract]
+    public interface IRapFtrSatisTahsilatPirimSV
+    {
+        [OperationContract]
+        RapFtrSatisTahsilatPirimType Rapor(RapFtrSatisTahsilatPirimType pType);
+    }
+}
