@@ -77,7 +77,7 @@ namespace Fatura.Lib.CInterface
         public int KartCinsi;
 
         public StokKartCL StokKartCLib = new StokKartCL();
-        public List<GiderHarcamaKontrolCL> GiderHarcamaKontrolCLibList = new List<GiderHarcamaKontrolCL>();
+        public List<FtrGiderHarcamaKontrolCL> GiderHarcamaKontrolCLibList = new List<FtrGiderHarcamaKontrolCL>();
 
         public bool IslemSonuc;
         public bool EskiGiderKartAktarilacakMi;

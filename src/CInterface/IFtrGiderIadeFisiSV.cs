@@ -1,5 +1,5 @@
 using System.ServiceModel;
-using GalvarexGenel.Lib.CInterface;
+using LinaGenel.Lib.CInterface;
 
 
 

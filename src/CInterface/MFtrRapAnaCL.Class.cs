@@ -63,7 +63,7 @@ namespace Fatura.Lib.CInterface
         /// Created here with a fresh parameter object for each request; the service reads or fills
         /// it in alongside the filters.
         /// </summary>
-        public GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL GalvarexGenelParametreCLib = new GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL();
+        public LinaGenel.Lib.CLib.LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenel.Lib.CLib.LinaGenelParametreCL();
         /// <summary>
         /// Result container created empty, so a failed call still returns a DataSet with no tables
         /// rather than null.
@@ -73,7 +73,7 @@ namespace Fatura.Lib.CInterface
         /// Each request carries its own service-control object; it is created with the request and
         /// travels in and out with it.
         /// </summary>
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -115,7 +115,7 @@ namespace Fatura.Lib.CInterface
         public string IslemSonucAciklama = "";
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -167,10 +167,10 @@ namespace Fatura.Lib.CInterface
         public bool IslemSonuc;
         public string IslemSonucAciklama = "";
 
-        public GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL GalvarexGenelParametreCLib = new GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL();
+        public LinaGenel.Lib.CLib.LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenel.Lib.CLib.LinaGenelParametreCL();
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -191,7 +191,7 @@ namespace Fatura.Lib.CInterface
         public string IslemSonucAciklama = "";
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -217,7 +217,7 @@ namespace Fatura.Lib.CInterface
         public string IslemSonucAciklama = "";
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -240,7 +240,7 @@ namespace Fatura.Lib.CInterface
         public string IslemSonucAciklama = "";
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -270,8 +270,8 @@ namespace Fatura.Lib.CInterface
         public string IslemSonucAciklama = "";
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL GalvarexGenelParametreCLib = new GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaGenel.Lib.CLib.LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenel.Lib.CLib.LinaGenelParametreCL();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -292,7 +292,7 @@ namespace Fatura.Lib.CInterface
         public string IslemSonucAciklama = "";
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -337,9 +337,9 @@ namespace Fatura.Lib.CInterface
         public bool IslemSonuc;
         public string IslemSonucAciklama = "";
 
-        public GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL GalvarexGenelParametreCLib = new GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL();
+        public LinaGenel.Lib.CLib.LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenel.Lib.CLib.LinaGenelParametreCL();
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
 
         public RapFtrProjeListeType()
         {
@@ -371,7 +371,7 @@ namespace Fatura.Lib.CInterface
         public string IslemSonucAciklama = "";
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -398,9 +398,9 @@ namespace Fatura.Lib.CInterface
         public bool IslemSonuc;
         public string IslemSonucAciklama = "";
 
-        public GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL GalvarexGenelParametreCLib = new GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL();
+        public LinaGenel.Lib.CLib.LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenel.Lib.CLib.LinaGenelParametreCL();
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -447,10 +447,10 @@ namespace Fatura.Lib.CInterface
         public bool IslemSonuc;
         public string IslemSonucAciklama = "";
 
-        public GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL GalvarexGenelParametreCLib = new GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL();
+        public LinaGenel.Lib.CLib.LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenel.Lib.CLib.LinaGenelParametreCL();
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -472,7 +472,7 @@ namespace Fatura.Lib.CInterface
         public Cari.Lib.CLib.BankaFisCL BankaFisCLib = new Cari.Lib.CLib.BankaFisCL();
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -514,7 +514,7 @@ namespace Fatura.Lib.CInterface
         public string IslemSonucAciklama = "";
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -550,9 +550,9 @@ namespace Fatura.Lib.CInterface
         public bool IslemSonuc;
         public string IslemSonucAciklama = "";
 
-        public GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL GalvarexGenelParametreCLib = new GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL();
+        public LinaGenel.Lib.CLib.LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenel.Lib.CLib.LinaGenelParametreCL();
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -592,7 +592,7 @@ namespace Fatura.Lib.CInterface
         public string IslemSonucAciklama = "";
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -647,9 +647,9 @@ namespace Fatura.Lib.CInterface
         public bool IslemSonuc;
         public string IslemSonucAciklama = "";
 
-        public GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL GalvarexGenelParametreCLib = new GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL();
+        public LinaGenel.Lib.CLib.LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenel.Lib.CLib.LinaGenelParametreCL();
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -695,9 +695,9 @@ namespace Fatura.Lib.CInterface
         public bool IslemSonuc;
         public string IslemSonucAciklama = "";
 
-        public GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL GalvarexGenelParametreCLib = new GalvarexGenel.Lib.CLib.GalvarexGenelParametreCL();
+        public LinaGenel.Lib.CLib.LinaGenelParametreCL LinaGenelParametreCLib = new LinaGenel.Lib.CLib.LinaGenelParametreCL();
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -715,7 +715,7 @@ namespace Fatura.Lib.CInterface
         public string IslemSonucAciklama = "";
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -737,7 +737,7 @@ namespace Fatura.Lib.CInterface
         public string IslemSonucAciklama = "";
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -758,7 +758,7 @@ namespace Fatura.Lib.CInterface
         public string IslemSonucAciklama = "";
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -776,7 +776,7 @@ namespace Fatura.Lib.CInterface
 
         public Stok.Lib.CLib.StokKartCL StokKartCLib = new Stok.Lib.CLib.StokKartCL();
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -801,7 +801,7 @@ namespace Fatura.Lib.CInterface
 
         public Stok.Lib.CLib.StokKartCL StokKartCLib = new Stok.Lib.CLib.StokKartCL();
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 
     /// <summary>
@@ -842,6 +842,6 @@ namespace Fatura.Lib.CInterface
         public string IslemSonucAciklama = "";
 
         public System.Data.DataSet Data = new System.Data.DataSet();
-        public GalvarexDestek.Lib.CIstek.ServisIstek ServisKontrol = new GalvarexDestek.Lib.CIstek.ServisIstek();
+        public LinaDestek.Lib.CIstek.ServisIstek ServisKontrol = new LinaDestek.Lib.CIstek.ServisIstek();
     }
 }

@@ -56,7 +56,7 @@ namespace Fatura.Lib.CInterface
         /// Differs from the rest: it takes and returns a DosyaType instead of the invoice type.
         /// </summary>
         [OperationContract]
-        GalvarexGenel.Lib.CInterface.DosyaType OkuIdRapor(GalvarexGenel.Lib.CInterface.DosyaType pType);
+        LinaGenel.Lib.CInterface.DosyaType OkuIdRapor(LinaGenel.Lib.CInterface.DosyaType pType);
 
         [OperationContract]
         FtrAlisFisiType OkuIdCariKart(FtrAlisFisiType pType);

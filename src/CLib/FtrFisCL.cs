@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Galvarex.Common;
-using GalvarexDestek.Lib.Vt;
+using Lina.Common;
+using LinaDestek.Lib.Vt;
 
 namespace Fatura.Lib.CLib
 {
@@ -737,7 +737,7 @@ namespace Fatura.Lib.CLib
         {
             string s = "";
             s = SqlVtIslem.GetUpdate(_degisenObje);
-            s = "Update " + TabloAdi + " SET " + s + " Where ID = " + _id.GalvarexLong();
+            s = "Update " + TabloAdi + " SET " + s + " Where ID = " + _id.LinaLong();
             return s;
         }
         public string GetInsert()

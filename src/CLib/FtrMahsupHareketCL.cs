@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Galvarex;
-using Galvarex.Common;
-using GalvarexDestek.Lib;
-using GalvarexDestek.Lib.Vt;
+using Lina;
+using Lina.Common;
+using LinaDestek.Lib;
+using LinaDestek.Lib.Vt;
 
 
 namespace Fatura.Lib.CLib
@@ -358,7 +358,7 @@ namespace Fatura.Lib.CLib
             _strSQL = SqlVtIslem.GetUpdate(_degisenObje);
             // The row is chosen by the current Id field, whether or not ID is in the change set.
             // An empty change set gives whatever SqlVtIslem.GetUpdate returns for no columns.
-            _strSQL = "Update " + _tabloAdi + " SET " + _strSQL + " Where ID = " + ObjeDonustur.GalvarexLong(_id).ToString();            
+            _strSQL = "Update " + _tabloAdi + " SET " + _strSQL + " Where ID = " + ObjeDonustur.LinaLong(_id).ToString();            
             return _strSQL;
         }
         public string GetInsert()

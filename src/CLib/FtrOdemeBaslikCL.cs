@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Galvarex;
-using Galvarex.Common;
-using GalvarexDestek.Lib;
-using GalvarexDestek.Lib.Vt;
+using Lina;
+using Lina.Common;
+using LinaDestek.Lib;
+using LinaDestek.Lib.Vt;
 
 
 namespace Fatura.Lib.CLib
@@ -591,7 +591,7 @@ namespace Fatura.Lib.CLib
             _strSQL = SqlVtIslem.GetUpdate(_degisenObje);
             // The WHERE clause always uses the Id field, so Id must hold the target row before
             // this is built. The change set decides only the SET part.
-            _strSQL = "Update " + _tabloAdi + " SET " + _strSQL + " Where ID = " + ObjeDonustur.GalvarexLong(_id).ToString();            
+            _strSQL = "Update " + _tabloAdi + " SET " + _strSQL + " Where ID = " + ObjeDonustur.LinaLong(_id).ToString();            
             return _strSQL;
         }
         public string GetInsert()

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Galvarex;
-using Galvarex.Common;
-using GalvarexDestek.Lib;
-using GalvarexDestek.Lib.Vt;
+using Lina;
+using Lina.Common;
+using LinaDestek.Lib;
+using LinaDestek.Lib.Vt;
 
 
 namespace Fatura.Lib.CLib
@@ -397,7 +397,7 @@ namespace Fatura.Lib.CLib
             String _strSQL = "";
             _strSQL = SqlVtIslem.GetUpdate(_degisenObje);
             // The row is always chosen by the Id field, whatever the change set holds.
-            _strSQL = "Update " + _tabloAdi + " SET " + _strSQL + " Where ID = " + ObjeDonustur.GalvarexLong(_id).ToString();            
+            _strSQL = "Update " + _tabloAdi + " SET " + _strSQL + " Where ID = " + ObjeDonustur.LinaLong(_id).ToString();            
             return _strSQL;
         }
         public string GetInsert()

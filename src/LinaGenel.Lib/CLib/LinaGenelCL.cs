@@ -1,0 +1,14 @@
+namespace LinaGenel.Lib.CLib
+{
+    public class LinaGenelParametreCL
+    {
+    }
+
+    public class LinaGenelFaturaSubeCL
+    {
+    }
+
+    public class LinaGenelFaturaOzelKodCL
+    {
+    }
+}
