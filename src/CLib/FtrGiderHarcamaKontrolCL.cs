@@ -170,7 +170,7 @@ namespace Fatura.Lib.CLib
         /// </summary>
         public void SetDegisenlerBosalt(string _kolonAdi)
         {
-            _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             // Only a column already recorded is nulled. An unrecorded name is ignored, so this
             // never adds a column to an insert.
             if (_degisenObje.ContainsKey(_kolonAdi))
@@ -186,7 +186,7 @@ namespace Fatura.Lib.CLib
         /// </summary>
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             // The column is dropped from the next insert, update and log. An unknown name does
             // nothing.
             if (_degisenObje.ContainsKey(_kolonAdi))

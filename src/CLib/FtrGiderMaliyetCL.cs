@@ -194,7 +194,7 @@ namespace Fatura.Lib.CLib
         /// </summary>
         public void SetDegisenlerBosalt(string _kolonAdi)
         {
-            _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             // Only an already recorded column is set to null. The key stays so the column is
             // written empty.
             if (_degisenObje.ContainsKey(_kolonAdi))
@@ -208,7 +208,7 @@ namespace Fatura.Lib.CLib
         /// </summary>
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             // Removes the column from the next SQL. A missing name is ignored.
             if (_degisenObje.ContainsKey(_kolonAdi))
             {

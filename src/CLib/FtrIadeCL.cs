@@ -31,7 +31,7 @@ namespace Fatura.Lib.CLib
         private string _log = "";
         private string _sonucAciklama = "";
         private string _kolonAdi = "";
-        private string _tabloAdi = "FTR_FIS";
+        private string _tabloAdi = "FTR_IADE";
         /// <summary>
         /// Recorded column name to value pairs used for the SQL and log text.
         /// </summary>
@@ -158,7 +158,7 @@ namespace Fatura.Lib.CLib
         /// </summary>
         public void SetDegisenlerBosalt(string _kolonAdi)
         {
-            _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             // Only a recorded column is nulled. Its key is kept, so the column is written with an
             // empty value.
             if (_degisenObje.ContainsKey(_kolonAdi))
@@ -172,7 +172,7 @@ namespace Fatura.Lib.CLib
         /// </summary>
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             // Drops the column from the generated SQL. Unknown names are ignored.
             if (_degisenObje.ContainsKey(_kolonAdi))
             {

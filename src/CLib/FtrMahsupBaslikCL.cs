@@ -220,7 +220,7 @@ namespace Fatura.Lib.CLib
         /// </summary>
         public void SetDegisenlerBosalt(string _kolonAdi)
         {
-            _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             // Only an already recorded column is nulled. The key stays, so the column is written
             // empty.
             if (_degisenObje.ContainsKey(_kolonAdi))
@@ -234,7 +234,7 @@ namespace Fatura.Lib.CLib
         /// </summary>
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             // Drops the column from the next SQL. An unknown name does nothing.
             if (_degisenObje.ContainsKey(_kolonAdi))
             {

@@ -162,7 +162,7 @@ namespace Fatura.Lib.CLib
         /// </summary>
         public void SetDegisenlerBosalt(string _kolonAdi)
         {
-            _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             // Only a recorded column is set to null. The key stays, so the column is still
             // written, empty.
             if (_degisenObje.ContainsKey(_kolonAdi))
@@ -176,7 +176,7 @@ namespace Fatura.Lib.CLib
         /// </summary>
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             // Removes the column from the next generated SQL. An unknown name is ignored.
             if (_degisenObje.ContainsKey(_kolonAdi))
             {
@@ -212,9 +212,7 @@ namespace Fatura.Lib.CLib
         {
             string sql = "";
             sql = SqlVtIslem.GetUpdate(_degisenObje);
-            // The row is matched on ID using the FtrGiderHareketId value. No other key field is
-            // used in the condition.
-            sql = "Update " + _tabloAdi + " SET " + sql + " Where ID = " + Lina.Common.ObjeDonustur.LinaLong(_ftrGiderHareketId);
+            sql = "Update " + _tabloAdi + " SET " + sql + " Where GIDERHAREKETID = " + Lina.Common.ObjeDonustur.LinaLong(_ftrGiderHareketId);
             return sql;
         }
         /// <summary>
