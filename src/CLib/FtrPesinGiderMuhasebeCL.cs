@@ -205,8 +205,8 @@ namespace Fatura.Lib.CLib
         }
         /// <summary>
         /// Değiştirilenleri Update Eder SQL Kodunu Dönderir. 
-        /// Örneğin : Update _tabloAdi SET _kolonAdi=param Where ID=1
-        /// Bu sebeple dataları ID li tablodan alınmalıdır. 
+        /// Örneğin : Update _tabloAdi SET _kolonAdi=param Where GIDERHAREKETID=1
+        /// Bu sebeple dataları GIDERHAREKETID li tablodan alınmalıdır. 
         /// </summary>
         public string GetUpdate()
         {
