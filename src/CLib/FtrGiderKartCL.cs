@@ -218,7 +218,7 @@ namespace Fatura.Lib.CLib
         /// </summary>
         public void SetDegisenlerBosalt(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             // A column that is not yet listed stays absent. A listed one keeps its key but its
             // value becomes null.
             if (_degisenObje.ContainsKey(_kolonAdi))
@@ -233,7 +233,7 @@ namespace Fatura.Lib.CLib
         /// </summary>
         public void SetDegisenlerKaldir(string _kolonAdi)
         {
-            _kolonAdi = _kolonAdi.ToUpper();
+            _kolonAdi = _kolonAdi.ToUpperInvariant();
             if (_degisenObje.ContainsKey(_kolonAdi))
                 _degisenObje.Remove(_kolonAdi);
         }

@@ -92,12 +92,30 @@ namespace Fatura.Lib.Tests
             maliyet.SetDegisenler(1.5m);
             maliyet.IlkKayitTarihi = Tarih;
             maliyet.SetDegisenler(Tarih);
+            var fis = new FtrFisCL();
+            fis.Aciklama = "X";
+            fis.SetDegisenler("X");
+            fis.EvrakSeri = "A";
+            fis.SetDegisenler("A");
 
-            maliyet.SetDegisenlerBosalt("maliyettutar");
-            Assert.Equal("MALIYETTUTAR = NULL, ILKKAYITTARIHI = " + TarihLog, maliyet.GetLog());
+            var kultur = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+            try
+            {
+                maliyet.SetDegisenlerBosalt("maliyettutar");
+                Assert.Equal("MALIYETTUTAR = NULL, ILKKAYITTARIHI = " + TarihLog, maliyet.GetLog());
+                maliyet.SetDegisenlerKaldir("ilkkayittarihi");
+                Assert.Equal("Insert INTO FTR_GIDERMALIYET (MALIYETTUTAR) VALUES (@MALIYETTUTAR)", maliyet.GetInsert());
 
-            maliyet.SetDegisenlerKaldir("ilkkayittarihi");
-            Assert.Equal("Insert INTO FTR_GIDERMALIYET (MALIYETTUTAR) VALUES (@MALIYETTUTAR)", maliyet.GetInsert());
+                fis.SetDegisenlerBosalt("aciklama");
+                Assert.Equal("ACIKLAMA = NULL, EVRAKSERI = A", fis.GetLog());
+                fis.SetDegisenlerKaldir("evrakseri");
+                Assert.Equal("Insert INTO FTR_FIS (ACIKLAMA) VALUES (@ACIKLAMA)", fis.GetInsert());
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = kultur;
+            }
         }
 
         [Fact]
