@@ -98,9 +98,7 @@ namespace Fatura.Lib.Tests
             fis.EvrakSeri = "A";
             fis.SetDegisenler("A");
 
-            var kultur = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
-            try
+            TurkceKulturde(() =>
             {
                 maliyet.SetDegisenlerBosalt("maliyettutar");
                 Assert.Equal("MALIYETTUTAR = NULL, ILKKAYITTARIHI = " + TarihLog, maliyet.GetLog());
@@ -111,11 +109,7 @@ namespace Fatura.Lib.Tests
                 Assert.Equal("ACIKLAMA = NULL, EVRAKSERI = A", fis.GetLog());
                 fis.SetDegisenlerKaldir("evrakseri");
                 Assert.Equal("Insert INTO FTR_FIS (ACIKLAMA) VALUES (@ACIKLAMA)", fis.GetInsert());
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = kultur;
-            }
+            });
         }
 
         [Fact]
@@ -128,12 +122,20 @@ namespace Fatura.Lib.Tests
             kdv.SetDegisenler(Tarih);
             string log = kdv.GetLog();
 
+            TurkceKulturde(() =>
+            {
+                Assert.Equal(log, kdv.GetLog());
+                Assert.Equal("TUTAR = 1.5, ILKKAYITTARIHI = " + TarihLog, kdv.GetLog());
+            });
+        }
+
+        static void TurkceKulturde(Action test)
+        {
             var kultur = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
             try
             {
-                Assert.Equal(log, kdv.GetLog());
-                Assert.Equal("TUTAR = 1.5, ILKKAYITTARIHI = " + TarihLog, kdv.GetLog());
+                test();
             }
             finally
             {
