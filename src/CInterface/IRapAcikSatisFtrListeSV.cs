@@ -3,10 +3,6 @@ using LinaGenel.Lib.CInterface;
 
 namespace Fatura.Lib.CInterface
 {
-    /// <summary>
-    /// The file name is spelled IRapAcikSatislFtrListeSV but the interface is
-    /// IRapAcikSatisFtrListeSV; clients bind to the interface name.
-    /// </summary>
     [ServiceContract]
     public interface IRapAcikSatisFtrListeSV
     {
