@@ -36,12 +36,12 @@ namespace Fatura.Lib.CLib
         /// </summary>
         public static string GetDescription(Enum input)
         {
-            var _name = input.GetType().GetMember(input.ToString());
-            if (_name != null && _name.Any())
+            var uyeler = input.GetType().GetMember(input.ToString());
+            if (uyeler != null && uyeler.Any())
             {
-                var dna = _name[0].GetCustomAttributes(typeof(DescriptionAttribute), false);
-                if (dna != null && dna.Any())
-                    return ((DescriptionAttribute)dna[0])?.Description;
+                var nitelikler = uyeler[0].GetCustomAttributes(typeof(DescriptionAttribute), false);
+                if (nitelikler != null && nitelikler.Any())
+                    return ((DescriptionAttribute)nitelikler[0])?.Description;
             }
             return input.ToString();
         }
